@@ -16,4 +16,12 @@ namespace AlmeTo.API
         public string Header { get; set; }
         public List<TabItemApiModel> Tabs { get; set; }
     }
+    public class TabItemApiModel
+    {
+        public string Id { get; set; }
+        public string Title { get; set; }
+        public string Content { get; set; }
+        public string UrlTabId { get; set; }
+        public int DisplayOrder { get; set; }
+    }
 }
