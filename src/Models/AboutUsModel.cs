@@ -34,11 +34,7 @@ namespace AlmeTo.Models
         public string TwitterDescription { get; set; }
         public int DisplayOrder { get; set; }
 
-        /// <summary>
-        /// The dots in the pattern are unescaped, so any character before the extension passes,
-        /// e.g. "filejpg".
-        /// </summary>
-        [RegularExpression(@"^.+(.jpg|.JPG|.jpeg|.JPEG|.png|.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
+        [FileNameRegularExpression(@"^.+(\.jpg|\.JPG|\.jpeg|\.JPEG|\.png|\.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
         [Required(ErrorMessage = "Banner Image is required.")]
         public IFormFile BannerImage { get; set; }
         public string BannerURL { get; set; }

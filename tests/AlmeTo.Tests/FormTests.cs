@@ -69,4 +69,18 @@ public class FormTests
         var form = new CmsModel { Title = "About", MenuTitle = "About", SeoUrl = "about", ParentPages = "none" };
         Assert.Empty(Messages(form));
     }
+
+    [Theory]
+    [InlineData("banner.jpg", "")]
+    [InlineData("banner.pdf", "Please upload file with jpg, jpeg, png format.")]
+    [InlineData("filejpg", "Please upload file with jpg, jpeg, png format.")]
+    public void APostedImageIsCheckedByItsName(string fileName, string expected)
+    {
+        var form = new BlogModel
+        {
+            CategoryId = Guid.NewGuid(), AuthorName = "Ann", Title = "Hello", Content = "Text",
+            BannerImage = new FormFile(System.IO.Stream.Null, 0, 0, "BannerImage", fileName),
+        };
+        Assert.Equal(expected, string.Join("|", Messages(form)));
+    }
 }

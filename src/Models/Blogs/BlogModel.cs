@@ -36,7 +36,7 @@ namespace AlmeTo.Models.Blogs
         /// Required with no file means every edit must upload the banner again unless the
         /// controller drops this error.
         /// </summary>
-        [RegularExpression(@"^.+(.jpg|.JPG|.jpeg|.JPEG|.png|.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
+        [FileNameRegularExpression(@"^.+(\.jpg|\.JPG|\.jpeg|\.JPEG|\.png|\.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
         [Required(ErrorMessage = "Banner Image is required.")]
         public IFormFile BannerImage { get; set; }
         public string BannerURL { get; set; }

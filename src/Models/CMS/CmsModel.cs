@@ -40,7 +40,7 @@ namespace AlmeTo.Models.CMS
         /// Checked only when a file is posted; with no file the banner is optional and
         /// BannerImageUrl keeps the stored image.
         /// </summary>
-        [RegularExpression(@"^.+(.jpg|.JPG|.jpeg|.JPEG|.png|.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
+        [FileNameRegularExpression(@"^.+(\.jpg|\.JPG|\.jpeg|\.JPEG|\.png|\.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
         public IFormFile BannerImage { get; set; }
         public string BannerImageUrl { get; set; }
 
@@ -52,7 +52,7 @@ namespace AlmeTo.Models.CMS
 
         public string ReviewContent { get; set; }
 
-        [RegularExpression(@"^.+(.jpg|.JPG|.jpeg|.JPEG|.png|.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
+        [FileNameRegularExpression(@"^.+(\.jpg|\.JPG|\.jpeg|\.JPEG|\.png|\.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
         public IFormFile ReviewImage { get; set; }
 
         public string ReviewImageUrl { get; set; }

@@ -59,7 +59,7 @@ namespace AlmeTo.Models.SliderMaster
         /// Image is required per slide, so resubmitting existing slides needs the controller to
         /// relax this when SlideItemsImageUrl is set.
         /// </summary>
-        [RegularExpression(@"^.+(.jpg|.JPG|.jpeg|.JPEG|.png|.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
+        [FileNameRegularExpression(@"^.+(\.jpg|\.JPG|\.jpeg|\.JPEG|\.png|\.PNG)$", ErrorMessage = "Please upload file with jpg, jpeg, png format.")]
         [Required(ErrorMessage = "Image is required")]
         public IFormFile SliderItemsImage { get; set; }
         public string SlideItemsImageUrl { get; set; }
